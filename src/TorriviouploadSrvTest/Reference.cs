@@ -1,0 +1,73 @@
+#pragma warning disable 1591
+
+namespace Service.TorriviouploadSrvTest {
+    /// <remarks/>
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="TorriviouploadSrvTest.IMFUploadService")]
+    public interface IMFUploadService {
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMFUploadService/getPassword", ReplyAction="http://tempuri.org/IMFUploadService/getPasswordResponse")]
+        string getPassword(string UserId, string MemberId, string Password, string PassKey);
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMFUploadService/getPassword", ReplyAction="http://tempuri.org/IMFUploadService/getPasswordResponse")]
+        System.Threading.Tasks.Task<string> getPasswordAsync(string UserId, string MemberId, string Password, string PassKey);
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMFUploadService/MFAPI", ReplyAction="http://tempuri.org/IMFUploadService/MFAPIResponse")]
+        string MFAPI(string Flag, string UserId, string EncryptedPassword, string param);
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMFUploadService/MFAPI", ReplyAction="http://tempuri.org/IMFUploadService/MFAPIResponse")]
+        System.Threading.Tasks.Task<string> MFAPIAsync(string Flag, string UserId, string EncryptedPassword, string param);
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class MFUploadServiceClient : System.ServiceModel.ClientBase<IMFUploadService>, IMFUploadService {
+        /// <remarks/>
+        public MFUploadServiceClient() {
+        }
+        
+        /// <remarks/>
+        public MFUploadServiceClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        /// <remarks/>
+        public MFUploadServiceClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        /// <remarks/>
+        public MFUploadServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        /// <remarks/>
+        public MFUploadServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        /// <remarks/>
+        public string getPassword(string UserId, string MemberId, string Password, string PassKey) {
+            return base.Channel.getPassword(UserId, MemberId, Password, PassKey);
+        }
+        
+        /// <remarks/>
+        public System.Threading.Tasks.Task<string> getPasswordAsync(string UserId, string MemberId, string Password, string PassKey) {
+            return base.Channel.getPasswordAsync(UserId, MemberId, Password, PassKey);
+        }
+        
+        /// <remarks/>
+        public string MFAPI(string Flag, string UserId, string EncryptedPassword, string param) {
+            return base.Channel.MFAPI(Flag, UserId, EncryptedPassword, param);
+        }
+        
+        /// <remarks/>
+        public System.Threading.Tasks.Task<string> MFAPIAsync(string Flag, string UserId, string EncryptedPassword, string param) {
+            return base.Channel.MFAPIAsync(Flag, UserId, EncryptedPassword, param);
+        }
+    }
+}
