@@ -51,24 +51,6 @@ namespace Service.MFUploadServiceAdv {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="Service.MFUploadServiceAdv.IMFUploadService")]
-    public interface IMFUploadService {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMFUploadService/getPassword", ReplyAction="http://tempuri.org/IMFUploadService/getPasswordResponse")]
-        string getPassword(string UserId, string MemberId, string Password, string PassKey);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMFUploadService/getPassword", ReplyAction="http://tempuri.org/IMFUploadService/getPasswordResponse")]
-        System.Threading.Tasks.Task<string> getPasswordAsync(string UserId, string MemberId, string Password, string PassKey);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMFUploadService/MFAPI", ReplyAction="http://tempuri.org/IMFUploadService/MFAPIResponse")]
-        string MFAPI(string Flag, string UserId, string EncryptedPassword, string param);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMFUploadService/MFAPI", ReplyAction="http://tempuri.org/IMFUploadService/MFAPIResponse")]
-        System.Threading.Tasks.Task<string> MFAPIAsync(string Flag, string UserId, string EncryptedPassword, string param);
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class MFUploadServiceClient : System.ServiceModel.ClientBase<Service.MFUploadServiceAdv.IMFUploadService>, Service.MFUploadServiceAdv.IMFUploadService {
         
         public MFUploadServiceClient() {

@@ -51,54 +51,6 @@ namespace Service.MF_OrderTest {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="Service.MF_OrderTest.MFOrderEntry")]
-    public interface MFOrderEntry {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MFOrderEntry/getPassword", ReplyAction="http://tempuri.org/MFOrderEntry/getPasswordResponse")]
-        string getPassword(string UserId, string Password, string PassKey);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MFOrderEntry/getPassword", ReplyAction="http://tempuri.org/MFOrderEntry/getPasswordResponse")]
-        System.Threading.Tasks.Task<string> getPasswordAsync(string UserId, string Password, string PassKey);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MFOrderEntry/orderEntryParam", ReplyAction="http://tempuri.org/MFOrderEntry/orderEntryParamResponse")]
-        string orderEntryParam(string TransCode, string TransNo, string OrderId, string UserID, string MemberId, string ClientCode, string SchemeCd, string BuySell, string BuySellType, string DPTxn, string OrderVal, string Qty, string AllRedeem, string FolioNo, string Remarks, string KYCStatus, string RefNo, string SubBrCode, string EUIN, string EUINVal, string MinRedeem, string DPC, string IPAdd, string Password, string PassKey, string Parma1, string Param2, string Param3);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MFOrderEntry/orderEntryParam", ReplyAction="http://tempuri.org/MFOrderEntry/orderEntryParamResponse")]
-        System.Threading.Tasks.Task<string> orderEntryParamAsync(string TransCode, string TransNo, string OrderId, string UserID, string MemberId, string ClientCode, string SchemeCd, string BuySell, string BuySellType, string DPTxn, string OrderVal, string Qty, string AllRedeem, string FolioNo, string Remarks, string KYCStatus, string RefNo, string SubBrCode, string EUIN, string EUINVal, string MinRedeem, string DPC, string IPAdd, string Password, string PassKey, string Parma1, string Param2, string Param3);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MFOrderEntry/spreadOrderEntryParam", ReplyAction="http://tempuri.org/MFOrderEntry/spreadOrderEntryParamResponse")]
-        string spreadOrderEntryParam(string TransactionCode, string UniqueRefNo, string OrderID, string UserID, string MemberId, string ClientCode, string SchemeCode, string BuySell, string BuySellType, string DPTxn, string OrderValue, string RedemptionAmt, string AllUnitFlag, string RedeemDate, string FolioNo, string Remarks, string KYCStatus, string RefNo, string SubBroCode, string EUIN, string EUINVal, string MinRedeem, string DPC, string IPAddress, string Password, string PassKey, string Param1, string Param2, string Param3);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MFOrderEntry/spreadOrderEntryParam", ReplyAction="http://tempuri.org/MFOrderEntry/spreadOrderEntryParamResponse")]
-        System.Threading.Tasks.Task<string> spreadOrderEntryParamAsync(string TransactionCode, string UniqueRefNo, string OrderID, string UserID, string MemberId, string ClientCode, string SchemeCode, string BuySell, string BuySellType, string DPTxn, string OrderValue, string RedemptionAmt, string AllUnitFlag, string RedeemDate, string FolioNo, string Remarks, string KYCStatus, string RefNo, string SubBroCode, string EUIN, string EUINVal, string MinRedeem, string DPC, string IPAddress, string Password, string PassKey, string Param1, string Param2, string Param3);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MFOrderEntry/switchOrderEntryParam", ReplyAction="http://tempuri.org/MFOrderEntry/switchOrderEntryParamResponse")]
-        string switchOrderEntryParam(string TransCode, string TransNo, string OrderId, string UserId, string MemberId, string ClientCode, string FromSchemeCd, string ToSchemeCd, string BuySell, string BuySellType, string DPTxn, string OrderVal, string SwitchUnits, string AllUnitsFlag, string FolioNo, string Remarks, string KYCStatus, string SubBrCode, string EUIN, string EUINVal, string MinRedeem, string IPAdd, string Password, string PassKey, string Parma1, string Param2, string Param3);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MFOrderEntry/switchOrderEntryParam", ReplyAction="http://tempuri.org/MFOrderEntry/switchOrderEntryParamResponse")]
-        System.Threading.Tasks.Task<string> switchOrderEntryParamAsync(string TransCode, string TransNo, string OrderId, string UserId, string MemberId, string ClientCode, string FromSchemeCd, string ToSchemeCd, string BuySell, string BuySellType, string DPTxn, string OrderVal, string SwitchUnits, string AllUnitsFlag, string FolioNo, string Remarks, string KYCStatus, string SubBrCode, string EUIN, string EUINVal, string MinRedeem, string IPAdd, string Password, string PassKey, string Parma1, string Param2, string Param3);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MFOrderEntry/sipOrderEntryParam", ReplyAction="http://tempuri.org/MFOrderEntry/sipOrderEntryParamResponse")]
-        string sipOrderEntryParam(string TransactionCode, string UniqueRefNo, string SchemeCode, string MemberCode, string ClientCode, string UserID, string InternalRefNo, string TransMode, string DpTxnMode, string StartDate, string FrequencyType, string FrequencyAllowed, string InstallmentAmount, string NoOfInstallment, string Remarks, string FolioNo, string FirstOrderFlag, string SubberCode, string Euin, string EuinVal, string DPC, string RegId, string IPAdd, string Password, string PassKey, string Param1, string Param2, string Param3);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MFOrderEntry/sipOrderEntryParam", ReplyAction="http://tempuri.org/MFOrderEntry/sipOrderEntryParamResponse")]
-        System.Threading.Tasks.Task<string> sipOrderEntryParamAsync(string TransactionCode, string UniqueRefNo, string SchemeCode, string MemberCode, string ClientCode, string UserID, string InternalRefNo, string TransMode, string DpTxnMode, string StartDate, string FrequencyType, string FrequencyAllowed, string InstallmentAmount, string NoOfInstallment, string Remarks, string FolioNo, string FirstOrderFlag, string SubberCode, string Euin, string EuinVal, string DPC, string RegId, string IPAdd, string Password, string PassKey, string Param1, string Param2, string Param3);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MFOrderEntry/xsipOrderEntryParam", ReplyAction="http://tempuri.org/MFOrderEntry/xsipOrderEntryParamResponse")]
-        string xsipOrderEntryParam(string TransactionCode, string UniqueRefNo, string SchemeCode, string MemberCode, string ClientCode, string UserId, string InternalRefNo, string TransMode, string DpTxnMode, string StartDate, string FrequencyType, string FrequencyAllowed, string InstallmentAmount, string NoOfInstallment, string Remarks, string FolioNo, string FirstOrderFlag, string Brokerage, string MandateID, string SubberCode, string Euin, string EuinVal, string DPC, string XsipRegID, string IPAdd, string Password, string PassKey, string Param1, string Param2, string Param3);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MFOrderEntry/xsipOrderEntryParam", ReplyAction="http://tempuri.org/MFOrderEntry/xsipOrderEntryParamResponse")]
-        System.Threading.Tasks.Task<string> xsipOrderEntryParamAsync(string TransactionCode, string UniqueRefNo, string SchemeCode, string MemberCode, string ClientCode, string UserId, string InternalRefNo, string TransMode, string DpTxnMode, string StartDate, string FrequencyType, string FrequencyAllowed, string InstallmentAmount, string NoOfInstallment, string Remarks, string FolioNo, string FirstOrderFlag, string Brokerage, string MandateID, string SubberCode, string Euin, string EuinVal, string DPC, string XsipRegID, string IPAdd, string Password, string PassKey, string Param1, string Param2, string Param3);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MFOrderEntry/Decrypt", ReplyAction="http://tempuri.org/MFOrderEntry/DecryptResponse")]
-        string Decrypt(string pwd);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MFOrderEntry/Decrypt", ReplyAction="http://tempuri.org/MFOrderEntry/DecryptResponse")]
-        System.Threading.Tasks.Task<string> DecryptAsync(string pwd);
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class MFOrderEntryClient : System.ServiceModel.ClientBase<Service.MF_OrderTest.MFOrderEntry>, Service.MF_OrderTest.MFOrderEntry {
         
         public MFOrderEntryClient() {

@@ -1,24 +1,20 @@
 #pragma warning disable 1591
 
 namespace Service.TorriviouploadSrvTest {
-    /// <remarks/>
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="TorriviouploadSrvTest.IMFUploadService")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://bsestarmfdemo.bseindia.com/2016/01/", ConfigurationName="TorriviouploadSrvTest.IMFUploadService")]
     public interface IMFUploadService {
         
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMFUploadService/getPassword", ReplyAction="http://tempuri.org/IMFUploadService/getPasswordResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://bsestarmfdemo.bseindia.com/2016/01/IMFUploadService/getPassword", ReplyAction="http://bsestarmfdemo.bseindia.com/2016/01/IMFUploadService/getPasswordResponse")]
         string getPassword(string UserId, string MemberId, string Password, string PassKey);
         
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMFUploadService/getPassword", ReplyAction="http://tempuri.org/IMFUploadService/getPasswordResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://bsestarmfdemo.bseindia.com/2016/01/IMFUploadService/getPassword", ReplyAction="http://bsestarmfdemo.bseindia.com/2016/01/IMFUploadService/getPasswordResponse")]
         System.Threading.Tasks.Task<string> getPasswordAsync(string UserId, string MemberId, string Password, string PassKey);
         
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMFUploadService/MFAPI", ReplyAction="http://tempuri.org/IMFUploadService/MFAPIResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://bsestarmfdemo.bseindia.com/2016/01/IMFUploadService/MFAPI", ReplyAction="http://bsestarmfdemo.bseindia.com/2016/01/IMFUploadService/MFAPIResponse")]
         string MFAPI(string Flag, string UserId, string EncryptedPassword, string param);
         
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMFUploadService/MFAPI", ReplyAction="http://tempuri.org/IMFUploadService/MFAPIResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://bsestarmfdemo.bseindia.com/2016/01/IMFUploadService/MFAPI", ReplyAction="http://bsestarmfdemo.bseindia.com/2016/01/IMFUploadService/MFAPIResponse")]
         System.Threading.Tasks.Task<string> MFAPIAsync(string Flag, string UserId, string EncryptedPassword, string param);
     }
     

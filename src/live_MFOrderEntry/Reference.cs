@@ -2,58 +2,6 @@
 
 namespace Service.live_MFOrderEntry {
     /// <remarks/>
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="live_MFOrderEntry.MFOrderEntry")]
-    public interface MFOrderEntry {
-        
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://MFOrderEntry.com/getPassword", ReplyAction="http://MFOrderEntry.com/getPasswordResponse")]
-        string getPassword(string UserId, string Password, string PassKey);
-        
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://MFOrderEntry.com/getPassword", ReplyAction="http://MFOrderEntry.com/getPasswordResponse")]
-        System.Threading.Tasks.Task<string> getPasswordAsync(string UserId, string Password, string PassKey);
-        
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://MFOrderEntry.com/orderEntryParam", ReplyAction="http://MFOrderEntry.com/orderEntryParamResponse")]
-        string orderEntryParam(string TransCode, string TransNo, string OrderId, string UserID, string MemberId, string ClientCode, string SchemeCd, string BuySell, string BuySellType, string DPTxn, string OrderVal, string Qty, string AllRedeem, string FolioNo, string Remarks, string KYCStatus, string RefNo, string SubBrCode, string EUIN, string EUINVal, string MinRedeem, string DPC, string IPAdd, string Password, string PassKey, string Parma1, string Param2, string Param3);
-        
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://MFOrderEntry.com/orderEntryParam", ReplyAction="http://MFOrderEntry.com/orderEntryParamResponse")]
-        System.Threading.Tasks.Task<string> orderEntryParamAsync(string TransCode, string TransNo, string OrderId, string UserID, string MemberId, string ClientCode, string SchemeCd, string BuySell, string BuySellType, string DPTxn, string OrderVal, string Qty, string AllRedeem, string FolioNo, string Remarks, string KYCStatus, string RefNo, string SubBrCode, string EUIN, string EUINVal, string MinRedeem, string DPC, string IPAdd, string Password, string PassKey, string Parma1, string Param2, string Param3);
-        
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://MFOrderEntry.com/spreadOrderEntryParam", ReplyAction="http://MFOrderEntry.com/spreadOrderEntryParamResponse")]
-        string spreadOrderEntryParam(string TransactionCode, string UniqueRefNo, string OrderID, string UserID, string MemberId, string ClientCode, string SchemeCode, string BuySell, string BuySellType, string DPTxn, string OrderValue, string RedemptionAmt, string AllUnitFlag, string RedeemDate, string FolioNo, string Remarks, string KYCStatus, string RefNo, string SubBroCode, string EUIN, string EUINVal, string MinRedeem, string DPC, string IPAddress, string Password, string PassKey, string Param1, string Param2, string Param3);
-        
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://MFOrderEntry.com/spreadOrderEntryParam", ReplyAction="http://MFOrderEntry.com/spreadOrderEntryParamResponse")]
-        System.Threading.Tasks.Task<string> spreadOrderEntryParamAsync(string TransactionCode, string UniqueRefNo, string OrderID, string UserID, string MemberId, string ClientCode, string SchemeCode, string BuySell, string BuySellType, string DPTxn, string OrderValue, string RedemptionAmt, string AllUnitFlag, string RedeemDate, string FolioNo, string Remarks, string KYCStatus, string RefNo, string SubBroCode, string EUIN, string EUINVal, string MinRedeem, string DPC, string IPAddress, string Password, string PassKey, string Param1, string Param2, string Param3);
-        
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://MFOrderEntry.com/switchOrderEntryParam", ReplyAction="http://MFOrderEntry.com/switchOrderEntryParamResponse")]
-        string switchOrderEntryParam(string TransCode, string TransNo, string OrderId, string UserId, string MemberId, string ClientCode, string FromSchemeCd, string ToSchemeCd, string BuySell, string BuySellType, string DPTxn, string OrderVal, string SwitchUnits, string AllUnitsFlag, string FolioNo, string Remarks, string KYCStatus, string SubBrCode, string EUIN, string EUINVal, string MinRedeem, string IPAdd, string Password, string PassKey, string Parma1, string Param2, string Param3);
-        
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://MFOrderEntry.com/switchOrderEntryParam", ReplyAction="http://MFOrderEntry.com/switchOrderEntryParamResponse")]
-        System.Threading.Tasks.Task<string> switchOrderEntryParamAsync(string TransCode, string TransNo, string OrderId, string UserId, string MemberId, string ClientCode, string FromSchemeCd, string ToSchemeCd, string BuySell, string BuySellType, string DPTxn, string OrderVal, string SwitchUnits, string AllUnitsFlag, string FolioNo, string Remarks, string KYCStatus, string SubBrCode, string EUIN, string EUINVal, string MinRedeem, string IPAdd, string Password, string PassKey, string Parma1, string Param2, string Param3);
-        
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://MFOrderEntry.com/sipOrderEntryParam", ReplyAction="http://MFOrderEntry.com/sipOrderEntryParamResponse")]
-        string sipOrderEntryParam(string TransactionCode, string UniqueRefNo, string SchemeCode, string MemberCode, string ClientCode, string UserID, string InternalRefNo, string TransMode, string DpTxnMode, string StartDate, string FrequencyType, string FrequencyAllowed, string InstallmentAmount, string NoOfInstallment, string Remarks, string FolioNo, string FirstOrderFlag, string SubberCode, string Euin, string EuinVal, string DPC, string RegId, string IPAdd, string Password, string PassKey, string Param1, string Param2, string Param3);
-        
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://MFOrderEntry.com/sipOrderEntryParam", ReplyAction="http://MFOrderEntry.com/sipOrderEntryParamResponse")]
-        System.Threading.Tasks.Task<string> sipOrderEntryParamAsync(string TransactionCode, string UniqueRefNo, string SchemeCode, string MemberCode, string ClientCode, string UserID, string InternalRefNo, string TransMode, string DpTxnMode, string StartDate, string FrequencyType, string FrequencyAllowed, string InstallmentAmount, string NoOfInstallment, string Remarks, string FolioNo, string FirstOrderFlag, string SubberCode, string Euin, string EuinVal, string DPC, string RegId, string IPAdd, string Password, string PassKey, string Param1, string Param2, string Param3);
-        
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://MFOrderEntry.com/xsipOrderEntryParam", ReplyAction="http://MFOrderEntry.com/xsipOrderEntryParamResponse")]
-        string xsipOrderEntryParam(string TransactionCode, string UniqueRefNo, string SchemeCode, string MemberCode, string ClientCode, string UserId, string InternalRefNo, string TransMode, string DpTxnMode, string StartDate, string FrequencyType, string FrequencyAllowed, string InstallmentAmount, string NoOfInstallment, string Remarks, string FolioNo, string FirstOrderFlag, string Brokerage, string MandateID, string SubberCode, string Euin, string EuinVal, string DPC, string XsipRegID, string IPAdd, string Password, string PassKey, string Param1, string Param2, string Param3);
-        
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://MFOrderEntry.com/xsipOrderEntryParam", ReplyAction="http://MFOrderEntry.com/xsipOrderEntryParamResponse")]
-        System.Threading.Tasks.Task<string> xsipOrderEntryParamAsync(string TransactionCode, string UniqueRefNo, string SchemeCode, string MemberCode, string ClientCode, string UserId, string InternalRefNo, string TransMode, string DpTxnMode, string StartDate, string FrequencyType, string FrequencyAllowed, string InstallmentAmount, string NoOfInstallment, string Remarks, string FolioNo, string FirstOrderFlag, string Brokerage, string MandateID, string SubberCode, string Euin, string EuinVal, string DPC, string XsipRegID, string IPAdd, string Password, string PassKey, string Param1, string Param2, string Param3);
-    }
-    
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
