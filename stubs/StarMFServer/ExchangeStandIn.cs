@@ -1,6 +1,7 @@
-// Stand-in for the exchange's mutual-fund servers (order entry), not the exchange's code:
-// a small SOAP 1.2 server on HttpListener that checks logins against members.txt and keeps
-// the orders and registrations it accepts in memory. Requests are served one at a time.
+// Stand-in for the exchange's mutual-fund servers (order entry, upload services, newer web service),
+// not the exchange's code: a small SOAP 1.2 server on HttpListener that checks logins against
+// members.txt and keeps the orders, registrations and MFAPI requests it accepts in memory.
+// Requests are served one at a time.
 using System.Globalization;
 using System.Net;
 using System.Text;
@@ -11,9 +12,10 @@ namespace StarMFServer
     public class ExchangeStandIn : IDisposable
     {
         static readonly XNamespace Soap = "http://www.w3.org/2003/05/soap-envelope";
+        static readonly XNamespace Dc = "http://schemas.datacontract.org/2004/07/StarMFWebService";
         static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
 
-        record Issued(string User, string PassKey);
+        record Issued(string User, string PassKey, bool Upload);
         class Entry { public string Member; public bool Cancelled; }
 
         // A call's parameters by local name; a lookup with several names takes the first one sent, "" for none.
@@ -27,6 +29,7 @@ namespace StarMFServer
         readonly Dictionary<string, (string Member, string Password)> users = new();
         readonly Dictionary<string, Issued> issued = new();
         readonly Dictionary<int, Entry> orders = new(), registrations = new();
+        readonly Dictionary<(string User, string Flag), List<string>> requests = new();
         int logins, lastOrder, lastRegistration;
 
         public ExchangeStandIn(string url, string membersFile)
@@ -61,7 +64,7 @@ namespace StarMFServer
             {
                 XElement call = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
                 var args = new Args();
-                foreach (XElement e in call.Elements()) args.Values[e.Name.LocalName] = e.Value;
+                foreach (XElement e in call.Descendants()) args.Values[e.Name.LocalName] = e.Value;
                 string op = call.Name.LocalName;
                 body = new XElement(call.Name.Namespace + (op + "Response"),
                     new XElement(call.Name.Namespace + (op + "Result"), Call(op, args)));
@@ -86,7 +89,15 @@ namespace StarMFServer
             switch (op)
             {
                 case "getPassword":
-                    return Login(a["UserId"], a["Password"], a["PassKey"]);
+                    return Login(a["UserId"], a["Password"], a["PassKey"], a.Values.ContainsKey("MemberId") ? a["MemberId"] : null);
+                case "GetPasswordMobile":
+                    return Mobile(Login(a["UserId"], a["Password"], a["PassKey"], a["MemberId"]));
+                case "MFAPI":
+                    return Mfapi(a);
+                case "MFAPIMobile":
+                    return Mobile(Mfapi(a));
+                case "Test":
+                    return "Test received: " + a["Name"];
                 case "Decrypt":
                     return issued.TryGetValue(a["pwd"], out Issued i) ? Decode(a["pwd"], i.PassKey).Split('|', 2)[1] : "101|not an encrypted password issued by this server";
                 case "orderEntryParam":
@@ -100,13 +111,32 @@ namespace StarMFServer
             }
         }
 
-        string Login(string user, string password, string passKey)
+        // The order-entry login has no member; the upload and web-service logins check it.
+        string Login(string user, string password, string passKey, string member)
         {
             if (!users.TryGetValue(user, out var u) || u.Password != password) return "101|invalid user id or password";
+            if (member != null && u.Member != member) return "101|member id does not belong to the user";
             if (passKey == "") return "101|a pass key is required";
             string token = Encode(++logins + "|" + password, passKey);
-            issued[token] = new Issued(user, passKey);
+            issued[token] = new Issued(user, passKey, member != null);
             return "100|" + token;
+        }
+
+        string Mfapi(Args a)
+        {
+            if (!issued.TryGetValue(a["EncryptedPassword"], out Issued i) || i.User != a["UserId"] || !i.Upload) return "101|invalid encrypted password for this user";
+            if (a["Flag"] == "" || a["param"] == "") return "101|Flag and param are required";
+            var key = (a["UserId"], a["Flag"]);
+            if (!requests.TryGetValue(key, out List<string> held)) requests[key] = held = new List<string>();
+            held.Add(a["param"]);
+            return $"100|flag {a["Flag"]}: {held.Count} request(s) held";
+        }
+
+        // The Response data contract of the newer web service, from a code|text answer; members in alphabetical order.
+        static XElement[] Mobile(string answer)
+        {
+            string[] r = answer.Split('|', 2);
+            return new[] { new XElement(Dc + "ResponseString", r[1]), new XElement(Dc + "Status", r[0]) };
         }
 
         // Places, registers or cancels; answers in the order form or, for SIP and XSIP, the registration form.
