@@ -15,6 +15,14 @@ namespace StarMFServer
         static readonly XNamespace Dc = "http://schemas.datacontract.org/2004/07/StarMFWebService";
         static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
 
+        // The operations of each service, by the namespace its calls come in; a call in another namespace is refused.
+        static readonly Dictionary<string, string[]> Services = new()
+        {
+            ["http://bsestarmf.in/"] = new[] { "getPassword", "Decrypt", "orderEntryParam", "spreadOrderEntryParam", "switchOrderEntryParam", "sipOrderEntryParam", "xsipOrderEntryParam" },
+            ["http://bsestarmfdemo.bseindia.com/2016/01/"] = new[] { "getPassword", "MFAPI" },
+            ["http://www.bsestarmf.in/2016/01/"] = new[] { "getPassword", "MFAPI", "GetPasswordMobile", "MFAPIMobile", "Test" },
+        };
+
         record Issued(string User, string PassKey, bool Upload);
         class Entry { public string Member; public bool Cancelled; }
 
@@ -66,6 +74,8 @@ namespace StarMFServer
                 var args = new Args();
                 foreach (XElement e in call.Descendants()) args.Values[e.Name.LocalName] = e.Value;
                 string op = call.Name.LocalName;
+                if (!Services.TryGetValue(call.Name.NamespaceName, out string[] ops) || !ops.Contains(op))
+                    throw new InvalidOperationException($"unknown operation {op} in namespace {call.Name.NamespaceName}");
                 body = new XElement(call.Name.Namespace + (op + "Response"),
                     new XElement(call.Name.Namespace + (op + "Result"), Call(op, args)));
             }
