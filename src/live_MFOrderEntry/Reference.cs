@@ -2,7 +2,6 @@
 
 namespace Service.live_MFOrderEntry {
     /// <remarks/>
-    /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class MFOrderEntryClient : System.ServiceModel.ClientBase<MFOrderEntry>, MFOrderEntry {
